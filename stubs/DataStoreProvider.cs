@@ -2,7 +2,6 @@
 // run here, so the statements run on a SQLite file through Mono.Data.Sqlite.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using GeneXus.Application;
 using Mono.Data.Sqlite;
 
@@ -40,9 +39,9 @@ namespace GeneXus.Data.NTier
             {
                if ( unused[i] == 0 )
                {
-                  // Dates are stored as text in this form, so that comparisons hold.
-                  Object value = parms[i] is DateTime ? ((DateTime)parms[i]).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : parms[i];
-                  command.Parameters.AddWithValue((String)((Object[])parmBinds[i])[0], value);
+                  // Mono.Data.Sqlite binds a DateTime as 'yyyy-MM-dd HH:mm:ss' text, the form in
+                  // which the dates are stored, so that comparisons hold.
+                  command.Parameters.AddWithValue((String)((Object[])parmBinds[i])[0], parms[i]);
                }
             }
             connection.Open();
