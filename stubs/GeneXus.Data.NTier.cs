@@ -37,8 +37,8 @@ namespace GeneXus.Data.NTier
 namespace GeneXus.Data.NTier.ADO
 {
    /// <summary>
-   /// One cursor of a data-store helper: its name, its statement and its parameter list, each entry
-   /// of which is name, SQL type, size and scale. The four flags are taken as given and not read here.
+   /// One cursor of a data-store helper. It keeps the cursor's parameter list, each entry of which is
+   /// name, SQL type, size and scale; the other arguments are taken as given and not read here.
    /// </summary>
    public class CursorDef
    {
