@@ -6,6 +6,7 @@ using System.Text.RegularExpressions;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
+using Mono.Data.Sqlite;
 namespace GeneXus.Programs {
    /// <summary>
    /// The routine that gets the grid's filter data: it lists the values of one column of
@@ -89,9 +90,21 @@ namespace GeneXus.Programs {
             parms.Add(name.StartsWith("@lV") ? StringUtil.RTrim((String)value) + "%" : value);
          }
          DataStoreProvider pr_default = new DataStoreProvider(new GxContext(args[0]), helper);
+         List<Object[]> rows;
+         try
+         {
+            rows = pr_default.execute(cursor, dynConstraints.ToArray(), parms.ToArray());
+         }
+         catch ( SqliteException e )
+         {
+            // Mono.Data.Sqlite puts SQLite's own message on a second line, as in
+            // "SQLite error\r\nno such table: ...": the error is told on one.
+            Console.Error.WriteLine("cannot read " + args[0] + ": " + e.Message.Replace("\r\n", ": "));
+            return 1;
+         }
          // The rows come ordered by the column, so a repeated value stands on adjacent rows.
          String previous = null;
-         foreach ( Object[] row in pr_default.execute(cursor, dynConstraints.ToArray(), parms.ToArray()) )
+         foreach ( Object[] row in rows )
          {
             String value = Convert.ToString(row[0], CultureInfo.InvariantCulture);
             if ( value != previous )

@@ -11,9 +11,8 @@ namespace GeneXus.Programs {
 	public partial class comisionesgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper {
 
 		/// <summary>
-		/// Builds the cursor table once per instance: the null check on def makes later calls reuse
-		/// the existing definitions, so a change here takes effect only for instances created after
-		/// it.
+		/// Builds the cursor table once: def is static, so the null check makes later calls, on this
+		/// or any other instance, reuse the existing definitions.
 		/// </summary>
 		private void cursorDefinitions() {
 			if ( def == null) {

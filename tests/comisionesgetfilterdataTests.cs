@@ -192,5 +192,14 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("", result.Item2);
          Assert.Equal(message, result.Item3.Trim());
       }
+
+      [Fact]
+      public void AMissingDatabaseIsRefused()
+      {
+         File.Delete(database);
+         Tuple<int, String, String> result = run("MONEDAORIGEN");
+         Assert.Equal(1, result.Item1);
+         Assert.StartsWith("cannot read " + database + ": ", result.Item3);
+      }
    }
 }
