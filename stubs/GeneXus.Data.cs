@@ -41,7 +41,7 @@ namespace GeneXus.Data
    }
 }
 
-// Named only by usings in comisionesgetfilterdata__default.6.cs.
+// Named only by usings in comisionesgetfilterdata__default.CursorDefinitions.cs.
 namespace GeneXus.Common
 {
 }
