@@ -78,9 +78,7 @@ namespace GeneXus.Programs {
          // below appear. A slot is set to 1 when its predicate is left out, so the caller can tell
          // which parameters the text does not use. Adding, removing or reordering a block shifts
          // every later index.
-         short[] GXt_int1 = new short[47];
-         // Return pair: slot 0 holds the SQL text and slot 1 holds the flag array.
-         Object[] GXv_Object2 = new Object[2];
+         short[] unusedParameters = new short[47];
          // The column list and its order fix the shape of each returned row, so any code that
          // reads these rows by position depends on it.
          scmdbuf = "SELECT [MonedaOrigen], [CuentaCorrienteComprobantePago], [CuentaCorrienteSaldo], [CuentaCorrienteHaber], [CuentaCorrienteDebe], [CuentaCorrienteDebeHaber], [CuentaCorrienteTipoCambio], [CuentaCorrienteMonto], [CuentaCorrienteGlosa], [CuentaCorrienteFecha], [cPlanPagoDocumentadoFolio], [CuentaCorrienteId] FROM [PCCuentaCorrienteContratante]";
@@ -101,7 +99,7 @@ namespace GeneXus.Programs {
          else
          {
             // Slot 0: folio filter 1 with operator 0 is not in the text.
-            GXt_int1[0] = 1;
+            unusedParameters[0] = 1;
          }
          // Operator 1 puts '%' in front of the bound value, so the folio may have any prefix
          // before it.
@@ -118,7 +116,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[1] = 1;
+            unusedParameters[1] = 1;
          }
          // For the date selector, operator 0 is a range. The from and to bounds are tested
          // separately, so either one alone still filters. DateTime.MinValue means "not given",
@@ -136,7 +134,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[2] = 1;
+            unusedParameters[2] = 1;
          }
          // Upper bound of the operator-0 range. It uses the separate "_to1" value, while operators
          // 1 to 3 below reuse the "from" value.
@@ -153,7 +151,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[3] = 1;
+            unusedParameters[3] = 1;
          }
          // Operators 1, 2 and 3 compare against the single "from" date with <, = and >
          // respectively, and ignore the "_to1" value.
@@ -170,7 +168,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[4] = 1;
+            unusedParameters[4] = 1;
          }
          if ( ( StringUtil.StrCmp(AV112Comisionesds_1_dynamicfiltersselector1, "CUENTACORRIENTEFECHA") == 0 ) && ( AV113Comisionesds_2_dynamicfiltersoperator1 == 2 ) && ( ! (DateTime.MinValue==AV115Comisionesds_4_cuentacorrientefecha1) ) )
          {
@@ -185,7 +183,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[5] = 1;
+            unusedParameters[5] = 1;
          }
          if ( ( StringUtil.StrCmp(AV112Comisionesds_1_dynamicfiltersselector1, "CUENTACORRIENTEFECHA") == 0 ) && ( AV113Comisionesds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV115Comisionesds_4_cuentacorrientefecha1) ) )
          {
@@ -200,7 +198,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[6] = 1;
+            unusedParameters[6] = 1;
          }
          // Currency uses the same two LIKE forms as the folio: operator 0 passes the value as
          // given and operator 1 adds a leading '%'.
@@ -217,7 +215,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[7] = 1;
+            unusedParameters[7] = 1;
          }
          if ( ( StringUtil.StrCmp(AV112Comisionesds_1_dynamicfiltersselector1, "MONEDAORIGEN") == 0 ) && ( AV113Comisionesds_2_dynamicfiltersoperator1 == 1 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV117Comisionesds_6_monedaorigen1))) ) )
          {
@@ -232,7 +230,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[8] = 1;
+            unusedParameters[8] = 1;
          }
          // Filter 2 applies only when its enabled flag is true. If the flag is false, every
          // filter-2 slot (9 to 17) is marked unused, whatever its selector and value hold.
@@ -249,7 +247,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[9] = 1;
+            unusedParameters[9] = 1;
          }
          if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CPLANPAGODOCUMENTADOFOLIO") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 1 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV121Comisionesds_10_cplanpagodocumentadofolio2))) ) )
          {
@@ -264,7 +262,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[10] = 1;
+            unusedParameters[10] = 1;
          }
          // The same date operator scheme as filter 1: 0 is a from/to range, and 1, 2 and 3 give <,
          // = and > on the "from" date.
@@ -281,7 +279,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[11] = 1;
+            unusedParameters[11] = 1;
          }
          if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CUENTACORRIENTEFECHA") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 0 ) && ( ! (DateTime.MinValue==AV123Comisionesds_12_cuentacorrientefecha_to2) ) )
          {
@@ -296,7 +294,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[12] = 1;
+            unusedParameters[12] = 1;
          }
          if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CUENTACORRIENTEFECHA") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 1 ) && ( ! (DateTime.MinValue==AV122Comisionesds_11_cuentacorrientefecha2) ) )
          {
@@ -311,7 +309,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[13] = 1;
+            unusedParameters[13] = 1;
          }
          if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CUENTACORRIENTEFECHA") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 2 ) && ( ! (DateTime.MinValue==AV122Comisionesds_11_cuentacorrientefecha2) ) )
          {
@@ -326,7 +324,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[14] = 1;
+            unusedParameters[14] = 1;
          }
          if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CUENTACORRIENTEFECHA") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV122Comisionesds_11_cuentacorrientefecha2) ) )
          {
@@ -341,7 +339,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[15] = 1;
+            unusedParameters[15] = 1;
          }
          if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "MONEDAORIGEN") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 0 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV124Comisionesds_13_monedaorigen2))) ) )
          {
@@ -356,7 +354,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[16] = 1;
+            unusedParameters[16] = 1;
          }
          if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "MONEDAORIGEN") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 1 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV124Comisionesds_13_monedaorigen2))) ) )
          {
@@ -371,7 +369,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[17] = 1;
+            unusedParameters[17] = 1;
          }
          // Filter 3 is gated by its own enabled flag and uses slots 18 to 26. It does not depend
          // on filter 2 being enabled.
@@ -388,7 +386,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[18] = 1;
+            unusedParameters[18] = 1;
          }
          if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CPLANPAGODOCUMENTADOFOLIO") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 1 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV128Comisionesds_17_cplanpagodocumentadofolio3))) ) )
          {
@@ -403,7 +401,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[19] = 1;
+            unusedParameters[19] = 1;
          }
          // The same date operator scheme as filters 1 and 2.
          if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV129Comisionesds_18_cuentacorrientefecha3) ) )
@@ -419,7 +417,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[20] = 1;
+            unusedParameters[20] = 1;
          }
          if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV130Comisionesds_19_cuentacorrientefecha_to3) ) )
          {
@@ -434,7 +432,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[21] = 1;
+            unusedParameters[21] = 1;
          }
          if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 1 ) && ( ! (DateTime.MinValue==AV129Comisionesds_18_cuentacorrientefecha3) ) )
          {
@@ -449,7 +447,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[22] = 1;
+            unusedParameters[22] = 1;
          }
          if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 2 ) && ( ! (DateTime.MinValue==AV129Comisionesds_18_cuentacorrientefecha3) ) )
          {
@@ -464,7 +462,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[23] = 1;
+            unusedParameters[23] = 1;
          }
          if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV129Comisionesds_18_cuentacorrientefecha3) ) )
          {
@@ -479,7 +477,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[24] = 1;
+            unusedParameters[24] = 1;
          }
          if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "MONEDAORIGEN") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 0 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV131Comisionesds_20_monedaorigen3))) ) )
          {
@@ -494,7 +492,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[25] = 1;
+            unusedParameters[25] = 1;
          }
          if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "MONEDAORIGEN") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 1 ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV131Comisionesds_20_monedaorigen3))) ) )
          {
@@ -509,7 +507,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[26] = 1;
+            unusedParameters[26] = 1;
          }
          // Column filters for text come in pairs: a free-text value used with LIKE, and a "_sel"
          // value used with an exact match. When "_sel" is set it wins, and the LIKE value is
@@ -527,7 +525,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[27] = 1;
+            unusedParameters[27] = 1;
          }
          // The exact-match selection on the folio, used whenever "_sel" is not blank.
          if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV133Comisionesds_22_tfcplanpagodocumentadofolio_sel))) )
@@ -543,7 +541,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[28] = 1;
+            unusedParameters[28] = 1;
          }
          // The same "_sel" rule for the gloss column: a LIKE filter only when no exact selection
          // is given.
@@ -560,7 +558,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[29] = 1;
+            unusedParameters[29] = 1;
          }
          if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV135Comisionesds_24_tfcuentacorrienteglosa_sel))) )
          {
@@ -575,7 +573,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[30] = 1;
+            unusedParameters[30] = 1;
          }
          // The column date range. The bounds are independent, each is skipped when it equals
          // DateTime.MinValue, and the comparisons are inclusive (>= and <=). These column filters
@@ -593,7 +591,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[31] = 1;
+            unusedParameters[31] = 1;
          }
          if ( ! (DateTime.MinValue==AV137Comisionesds_26_tfcuentacorrientefecha_to) )
          {
@@ -608,7 +606,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[32] = 1;
+            unusedParameters[32] = 1;
          }
          // The same "_sel" rule for the currency column.
          if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV139Comisionesds_28_tfmonedaorigen_sel)) ) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV138Comisionesds_27_tfmonedaorigen))) ) )
@@ -624,7 +622,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[33] = 1;
+            unusedParameters[33] = 1;
          }
          if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV139Comisionesds_28_tfmonedaorigen_sel))) )
          {
@@ -639,7 +637,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[34] = 1;
+            unusedParameters[34] = 1;
          }
          // For amount ranges, a bound of exactly 0 means "not given". A user therefore cannot set
          // a lower or upper limit of zero. For example, monto from 0 to 100 becomes only "<= 100".
@@ -657,7 +655,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[35] = 1;
+            unusedParameters[35] = 1;
          }
          if ( ! (Convert.ToDecimal(0)==AV141Comisionesds_30_tfcuentacorrientemonto_to) )
          {
@@ -672,7 +670,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[36] = 1;
+            unusedParameters[36] = 1;
          }
          // Same zero-means-absent rule for the exchange-rate bounds.
          if ( ! (Convert.ToDecimal(0)==AV142Comisionesds_31_tfcuentacorrientetipocambio) )
@@ -688,7 +686,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[37] = 1;
+            unusedParameters[37] = 1;
          }
          if ( ! (Convert.ToDecimal(0)==AV143Comisionesds_32_tfcuentacorrientetipocambio_to) )
          {
@@ -703,7 +701,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[38] = 1;
+            unusedParameters[38] = 1;
          }
          // DebeHaber filtering only happens when at least one value is selected. An empty
          // collection adds no predicate, rather than an IN () that matches nothing. The values are
@@ -736,7 +734,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[39] = 1;
+            unusedParameters[39] = 1;
          }
          if ( ! (Convert.ToDecimal(0)==AV146Comisionesds_35_tfcuentacorrientedebe_to) )
          {
@@ -751,7 +749,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[40] = 1;
+            unusedParameters[40] = 1;
          }
          if ( ! (Convert.ToDecimal(0)==AV147Comisionesds_36_tfcuentacorrientehaber) )
          {
@@ -766,7 +764,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[41] = 1;
+            unusedParameters[41] = 1;
          }
          if ( ! (Convert.ToDecimal(0)==AV148Comisionesds_37_tfcuentacorrientehaber_to) )
          {
@@ -781,7 +779,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[42] = 1;
+            unusedParameters[42] = 1;
          }
          // The balance range, where a bound of 0 is likewise treated as no limit.
          if ( ! (Convert.ToDecimal(0)==AV149Comisionesds_38_tfcuentacorrientesaldo) )
@@ -797,7 +795,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[43] = 1;
+            unusedParameters[43] = 1;
          }
          if ( ! (Convert.ToDecimal(0)==AV150Comisionesds_39_tfcuentacorrientesaldo_to) )
          {
@@ -812,7 +810,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[44] = 1;
+            unusedParameters[44] = 1;
          }
          // The payment voucher uses the same "_sel"-over-LIKE rule as the other text columns. Its
          // two slots, 45 and 46, are the last in the array.
@@ -829,7 +827,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[45] = 1;
+            unusedParameters[45] = 1;
          }
          if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV152Comisionesds_41_tfcuentacorrientecomprobantepago_sel))) )
          {
@@ -844,7 +842,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int1[46] = 1;
+            unusedParameters[46] = 1;
          }
          // WHERE is appended only if at least one predicate was added. With no active filters, the
          // query returns every row of the table.
@@ -854,9 +852,8 @@ namespace GeneXus.Programs {
          }
          // The result is always ordered by currency, whatever filters are active.
          scmdbuf = scmdbuf + " ORDER BY [MonedaOrigen]";
-         GXv_Object2[0] = scmdbuf;
-         GXv_Object2[1] = GXt_int1;
-         return GXv_Object2 ;
+         // Return pair: slot 0 holds the SQL text and slot 1 holds the flag array.
+         return new Object[] {scmdbuf, unusedParameters} ;
       }
 
    }

@@ -77,15 +77,12 @@ namespace GeneXus.Programs
          // begin with " and ", so the text joins straight after " WHERE".
          string sWhereString = "" ;
          string scmdbuf ;
-         short[] GXv_int43 ;
+         short[] unusedParameters ;
          // Holds 47 slots, one for each block below that can add an @-placeholder (indexes 0 to
          // 46). The debit/credit IN list has no slot because it puts its values into the SQL
          // directly. If a placeholder block is added or removed, this size and every later index
          // must change with it.
-         GXv_int43 = new short [47] ;
-         Object[] GXv_Object44 ;
-         // Element 0 holds the command text and element 1 holds the slot array.
-         GXv_Object44 = new Object [2] ;
+         unusedParameters = new short [47] ;
          // The column order here is the order in which callers read the row. The FROM clause ends
          // without a trailing space, so the WHERE and ORDER BY text appended later must start with
          // one.
@@ -112,7 +109,7 @@ namespace GeneXus.Programs
          {
             // Marks slot 0 as unused because the condition was not added, so its parameter is not
             // bound.
-            GXv_int43[0] = 1;
+            unusedParameters[0] = 1;
          }
          // Operator 1 puts a '%' wildcard in front of the parameter on the SQL side, so the match
          // can begin anywhere before the given text. Whether anything may follow the text depends
@@ -132,7 +129,7 @@ namespace GeneXus.Programs
          {
             // Slot 1 is separate from slot 0 even though both use the same placeholder name. Each
             // placeholder occurrence has its own slot.
-            GXv_int43[1] = 1;
+            unusedParameters[1] = 1;
          }
          // For dates, operator 0 means a range. This block adds the lower bound, and the next
          // block adds the upper bound from the separate "to" value. Either bound can be set alone.
@@ -150,7 +147,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[2] = 1;
+            unusedParameters[2] = 1;
          }
          // This is the upper bound of the operator-0 range. It is inclusive, so a row dated
          // exactly on the "to" value is kept.
@@ -167,7 +164,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[3] = 1;
+            unusedParameters[3] = 1;
          }
          // Operators 1, 2 and 3 use only the from-date and ignore the "to" value. Operator 1 is a
          // strict "before".
@@ -184,7 +181,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[4] = 1;
+            unusedParameters[4] = 1;
          }
          // Operator 2 is exact equality on the stored date value.
          if ( StringUtil.StrCmp(AV112Comisionesds_1_dynamicfiltersselector1, "CUENTACORRIENTEFECHA") == 0 && ( AV113Comisionesds_2_dynamicfiltersoperator1 == 2 ) && ! (DateTime.MinValue==AV115Comisionesds_4_cuentacorrientefecha1) )
@@ -200,7 +197,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[5] = 1;
+            unusedParameters[5] = 1;
          }
          // Operator 3 is a strict "after". The from-date placeholder now appears in four possible
          // blocks, each with its own slot (2, 4, 5, 6).
@@ -217,7 +214,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[6] = 1;
+            unusedParameters[6] = 1;
          }
          // The currency filter follows the same pattern as the folio filter. Operator 0 uses the
          // parameter as the pattern, and blank-only input counts as unset.
@@ -234,7 +231,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[7] = 1;
+            unusedParameters[7] = 1;
          }
          // The leading '%' lets the currency match begin anywhere before the given text.
          if ( StringUtil.StrCmp(AV112Comisionesds_1_dynamicfiltersselector1, "MONEDAORIGEN") == 0 && ( AV113Comisionesds_2_dynamicfiltersoperator1 == 1 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV117Comisionesds_6_monedaorigen1)) )
@@ -250,7 +247,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[8] = 1;
+            unusedParameters[8] = 1;
          }
          // Dynamic filter 2 adds conditions only when its enabled flag is set. When the flag is
          // off, every filter-2 slot (9 to 17) is marked unused, whatever the selector says.
@@ -269,7 +266,7 @@ namespace GeneXus.Programs
          {
             // Slot 9 is marked when the filter is disabled, the selector or operator differs, or
             // the value is blank.
-            GXv_int43[9] = 1;
+            unusedParameters[9] = 1;
          }
          // This is the ends-with style folio match for filter 2. It is ANDed with any folio
          // condition from filter 1, so both must hold.
@@ -286,7 +283,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[10] = 1;
+            unusedParameters[10] = 1;
          }
          // This is the filter 2 date range lower bound. Its rules are the same as for filter 1.
          if ( AV118Comisionesds_7_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CUENTACORRIENTEFECHA") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 0 ) && ! (DateTime.MinValue==AV122Comisionesds_11_cuentacorrientefecha2) )
@@ -302,7 +299,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[11] = 1;
+            unusedParameters[11] = 1;
          }
          // This is the filter 2 inclusive upper bound, taken from its own "to" value.
          if ( AV118Comisionesds_7_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CUENTACORRIENTEFECHA") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 0 ) && ! (DateTime.MinValue==AV123Comisionesds_12_cuentacorrientefecha_to2) )
@@ -318,7 +315,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[12] = 1;
+            unusedParameters[12] = 1;
          }
          // Filter 2, operator 1: strictly before the from-date.
          if ( AV118Comisionesds_7_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CUENTACORRIENTEFECHA") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 1 ) && ! (DateTime.MinValue==AV122Comisionesds_11_cuentacorrientefecha2) )
@@ -334,7 +331,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[13] = 1;
+            unusedParameters[13] = 1;
          }
          // Filter 2, operator 2: equal to the from-date.
          if ( AV118Comisionesds_7_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CUENTACORRIENTEFECHA") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 2 ) && ! (DateTime.MinValue==AV122Comisionesds_11_cuentacorrientefecha2) )
@@ -350,7 +347,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[14] = 1;
+            unusedParameters[14] = 1;
          }
          // Filter 2, operator 3: strictly after the from-date.
          if ( AV118Comisionesds_7_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CUENTACORRIENTEFECHA") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 3 ) && ! (DateTime.MinValue==AV122Comisionesds_11_cuentacorrientefecha2) )
@@ -366,7 +363,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[15] = 1;
+            unusedParameters[15] = 1;
          }
          // Filter 2 currency, operator 0: the parameter is the whole pattern.
          if ( AV118Comisionesds_7_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "MONEDAORIGEN") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 0 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV124Comisionesds_13_monedaorigen2)) )
@@ -382,7 +379,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[16] = 1;
+            unusedParameters[16] = 1;
          }
          // Filter 2 currency, operator 1: a '%' is put in front of the parameter.
          if ( AV118Comisionesds_7_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "MONEDAORIGEN") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 1 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV124Comisionesds_13_monedaorigen2)) )
@@ -398,7 +395,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[17] = 1;
+            unusedParameters[17] = 1;
          }
          // Dynamic filter 3 repeats the filter 2 layout, gated by its own enabled flag and using
          // slots 18 to 26.
@@ -415,7 +412,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[18] = 1;
+            unusedParameters[18] = 1;
          }
          // Filter 3 folio with a '%' in front of the parameter.
          if ( AV125Comisionesds_14_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CPLANPAGODOCUMENTADOFOLIO") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 1 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV128Comisionesds_17_cplanpagodocumentadofolio3)) )
@@ -431,7 +428,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[19] = 1;
+            unusedParameters[19] = 1;
          }
          // Filter 3 date range lower bound.
          if ( AV125Comisionesds_14_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 0 ) && ! (DateTime.MinValue==AV129Comisionesds_18_cuentacorrientefecha3) )
@@ -447,7 +444,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[20] = 1;
+            unusedParameters[20] = 1;
          }
          // Filter 3 inclusive upper bound, taken from its own "to" value.
          if ( AV125Comisionesds_14_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 0 ) && ! (DateTime.MinValue==AV130Comisionesds_19_cuentacorrientefecha_to3) )
@@ -463,7 +460,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[21] = 1;
+            unusedParameters[21] = 1;
          }
          // Filter 3, operator 1: strictly before.
          if ( AV125Comisionesds_14_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 1 ) && ! (DateTime.MinValue==AV129Comisionesds_18_cuentacorrientefecha3) )
@@ -479,7 +476,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[22] = 1;
+            unusedParameters[22] = 1;
          }
          // Filter 3, operator 2: equal.
          if ( AV125Comisionesds_14_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 2 ) && ! (DateTime.MinValue==AV129Comisionesds_18_cuentacorrientefecha3) )
@@ -495,7 +492,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[23] = 1;
+            unusedParameters[23] = 1;
          }
          // Filter 3, operator 3: strictly after.
          if ( AV125Comisionesds_14_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 3 ) && ! (DateTime.MinValue==AV129Comisionesds_18_cuentacorrientefecha3) )
@@ -511,7 +508,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[24] = 1;
+            unusedParameters[24] = 1;
          }
          // Filter 3 currency, operator 0.
          if ( AV125Comisionesds_14_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "MONEDAORIGEN") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 0 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV131Comisionesds_20_monedaorigen3)) )
@@ -527,7 +524,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[25] = 1;
+            unusedParameters[25] = 1;
          }
          // Filter 3 currency, operator 1, with a '%' in front of the parameter.
          if ( AV125Comisionesds_14_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "MONEDAORIGEN") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 1 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV131Comisionesds_20_monedaorigen3)) )
@@ -543,7 +540,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[26] = 1;
+            unusedParameters[26] = 1;
          }
          // The column filters start here. A selected exact value (_sel) takes precedence: the LIKE
          // text is applied only when no exact value is chosen. So at most one of slots 27 and 28
@@ -561,7 +558,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[27] = 1;
+            unusedParameters[27] = 1;
          }
          // An exact folio match is used whenever a selection is present, regardless of the typed
          // text.
@@ -578,7 +575,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[28] = 1;
+            unusedParameters[28] = 1;
          }
          // The description LIKE applies only when no exact description is selected.
          if ( String.IsNullOrEmpty(StringUtil.RTrim( AV135Comisionesds_24_tfcuentacorrienteglosa_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV134Comisionesds_23_tfcuentacorrienteglosa)) )
@@ -594,7 +591,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[29] = 1;
+            unusedParameters[29] = 1;
          }
          // Exact description match.
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV135Comisionesds_24_tfcuentacorrienteglosa_sel)) )
@@ -610,7 +607,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[30] = 1;
+            unusedParameters[30] = 1;
          }
          // The column date range has independent, inclusive bounds, and MinValue means unset. If
          // "from" is later than "to", the query returns no rows.
@@ -627,7 +624,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[31] = 1;
+            unusedParameters[31] = 1;
          }
          // Inclusive upper date bound.
          if ( ! (DateTime.MinValue==AV137Comisionesds_26_tfcuentacorrientefecha_to) )
@@ -643,7 +640,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[32] = 1;
+            unusedParameters[32] = 1;
          }
          // The currency LIKE applies only when no exact currency is selected.
          if ( String.IsNullOrEmpty(StringUtil.RTrim( AV139Comisionesds_28_tfmonedaorigen_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV138Comisionesds_27_tfmonedaorigen)) )
@@ -659,7 +656,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[33] = 1;
+            unusedParameters[33] = 1;
          }
          // Exact currency match.
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV139Comisionesds_28_tfmonedaorigen_sel)) )
@@ -675,7 +672,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[34] = 1;
+            unusedParameters[34] = 1;
          }
          // Zero means unset for every numeric bound from here on, so a bound of exactly 0 can
          // never be applied. For example, amount >= 0 is not possible, while amount >= 0.01 is.
@@ -692,7 +689,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[35] = 1;
+            unusedParameters[35] = 1;
          }
          // Inclusive upper amount bound. A value of 0 skips it, as with the lower bound.
          if ( ! (Convert.ToDecimal(0)==AV141Comisionesds_30_tfcuentacorrientemonto_to) )
@@ -708,7 +705,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[36] = 1;
+            unusedParameters[36] = 1;
          }
          // Lower exchange-rate bound. A value of 0 means unset.
          if ( ! (Convert.ToDecimal(0)==AV142Comisionesds_31_tfcuentacorrientetipocambio) )
@@ -724,7 +721,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[37] = 1;
+            unusedParameters[37] = 1;
          }
          // Upper exchange-rate bound. A value of 0 means unset.
          if ( ! (Convert.ToDecimal(0)==AV143Comisionesds_32_tfcuentacorrientetipocambio_to) )
@@ -740,7 +737,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[38] = 1;
+            unusedParameters[38] = 1;
          }
          // Only applied when the selection list has items, using the count passed in separately
          // rather than the collection itself. The values are written into the SQL as an IN list,
@@ -770,7 +767,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[39] = 1;
+            unusedParameters[39] = 1;
          }
          // Upper debit bound. A value of 0 means unset.
          if ( ! (Convert.ToDecimal(0)==AV146Comisionesds_35_tfcuentacorrientedebe_to) )
@@ -786,7 +783,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[40] = 1;
+            unusedParameters[40] = 1;
          }
          // Lower credit bound. A value of 0 means unset.
          if ( ! (Convert.ToDecimal(0)==AV147Comisionesds_36_tfcuentacorrientehaber) )
@@ -802,7 +799,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[41] = 1;
+            unusedParameters[41] = 1;
          }
          // Upper credit bound. A value of 0 means unset.
          if ( ! (Convert.ToDecimal(0)==AV148Comisionesds_37_tfcuentacorrientehaber_to) )
@@ -818,7 +815,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[42] = 1;
+            unusedParameters[42] = 1;
          }
          // Lower balance bound. A value of 0 means unset, so a zero-balance lower bound cannot be
          // expressed.
@@ -835,7 +832,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[43] = 1;
+            unusedParameters[43] = 1;
          }
          // Upper balance bound. A value of 0 means unset.
          if ( ! (Convert.ToDecimal(0)==AV150Comisionesds_39_tfcuentacorrientesaldo_to) )
@@ -851,7 +848,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[44] = 1;
+            unusedParameters[44] = 1;
          }
          // The payment receipt LIKE applies only when no exact receipt is selected.
          if ( String.IsNullOrEmpty(StringUtil.RTrim( AV152Comisionesds_41_tfcuentacorrientecomprobantepago_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV151Comisionesds_40_tfcuentacorrientecomprobantepago)) )
@@ -867,7 +864,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[45] = 1;
+            unusedParameters[45] = 1;
          }
          // Exact receipt match. This is the last slot, 46, which matches the array size of 47.
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV152Comisionesds_41_tfcuentacorrientecomprobantepago_sel)) )
@@ -883,7 +880,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            GXv_int43[46] = 1;
+            unusedParameters[46] = 1;
          }
          // With no active filters, the WHERE clause is left out entirely and every slot is marked
          // unused.
@@ -893,11 +890,10 @@ namespace GeneXus.Programs
          }
          // Sorting by description is applied in every case, filtered or not.
          scmdbuf = scmdbuf + " ORDER BY [CuentaCorrienteGlosa]";
-         GXv_Object44[0] = scmdbuf;
+         // Element 0 holds the command text and element 1 holds the slot array.
          // The caller reads this array to decide which parameters to bind. Indexes that do not
          // line up with the blocks above would bind values to the wrong placeholders.
-         GXv_Object44[1] = GXv_int43;
-         return GXv_Object44 ;
+         return new Object[] {scmdbuf, unusedParameters} ;
       }
 
    }

@@ -73,9 +73,8 @@ namespace GeneXus.Programs {
       {
          String scmdbuf;
          String sWhereString = "";
-         short[] GXv_int2;
-         GXv_int2 = new short[47];
-         Object[] GXv_Object3;
+         short[] unusedParameters;
+         unusedParameters = new short[47];
          scmdbuf = "SELECT [cPlanPagoDocumentadoFolio], [CuentaCorrienteComprobantePago], [CuentaCorrienteSaldo], [CuentaCorrienteHaber], [CuentaCorrienteDebe], [CuentaCorrienteDebeHaber], [CuentaCorrienteTipoCambio], [CuentaCorrienteMonto], [CuentaCorrienteGlosa], [MonedaOrigen], [CuentaCorrienteFecha], [CuentaCorrienteId] FROM [PCCuentaCorrienteContratante]";
          // Dynamic filter 1 has no enabled flag, so it applies whenever its selector matches and
          // its value is not blank. Operator 0 compares the folio with a plain LIKE against the
@@ -98,7 +97,7 @@ namespace GeneXus.Programs {
             // bound. The array holds 47 slots, one per optional parameterized predicate, in the
             // order the checks run. Adding, removing or reordering a check shifts every later
             // slot.
-            GXv_int2[0] = 1;
+            unusedParameters[0] = 1;
          }
          // Operator 1 puts a '%' wildcard in front of the bound value, so the folio may match
          // anywhere after its start rather than only from the first character. This reuses the
@@ -116,7 +115,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[1] = 1;
+            unusedParameters[1] = 1;
          }
          // For dates, operator 0 means a range. The lower bound (>=) and the upper bound (<=) are
          // checked separately, so the range can be open on either side. DateTime.MinValue stands
@@ -135,7 +134,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[2] = 1;
+            unusedParameters[2] = 1;
          }
          // The upper range bound has its own parameter (fecha_to1). It is tested against MinValue
          // on its own, independent of the lower bound.
@@ -152,7 +151,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[3] = 1;
+            unusedParameters[3] = 1;
          }
          // Operators 1, 2 and 3 reuse the single date fecha1 as <, = and > respectively. Each
          // operator gets its own flag slot even though they share a parameter name, and only one
@@ -170,7 +169,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[4] = 1;
+            unusedParameters[4] = 1;
          }
          if ( ( StringUtil.StrCmp(AV112Comisionesds_1_dynamicfiltersselector1, "CUENTACORRIENTEFECHA") == 0 ) && ( AV113Comisionesds_2_dynamicfiltersoperator1 == 2 ) && ! ( (DateTime.MinValue==AV115Comisionesds_4_cuentacorrientefecha1) ) )
          {
@@ -185,7 +184,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[5] = 1;
+            unusedParameters[5] = 1;
          }
          if ( ( StringUtil.StrCmp(AV112Comisionesds_1_dynamicfiltersselector1, "CUENTACORRIENTEFECHA") == 0 ) && ( AV113Comisionesds_2_dynamicfiltersoperator1 == 3 ) && ! ( (DateTime.MinValue==AV115Comisionesds_4_cuentacorrientefecha1) ) )
          {
@@ -200,7 +199,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[6] = 1;
+            unusedParameters[6] = 1;
          }
          // Currency filter follows the same pattern as the folio: operator 0 is a plain LIKE and
          // operator 1 adds a leading '%'.
@@ -217,7 +216,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[7] = 1;
+            unusedParameters[7] = 1;
          }
          if ( ( StringUtil.StrCmp(AV112Comisionesds_1_dynamicfiltersselector1, "MONEDAORIGEN") == 0 ) && ( AV113Comisionesds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV117Comisionesds_6_monedaorigen1)) ) )
          {
@@ -232,7 +231,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[8] = 1;
+            unusedParameters[8] = 1;
          }
          // Dynamic filter 2 repeats filter 1's nine checks (slots 9–17). Each check also requires
          // the enabled flag, so a filled selector and value are ignored while the filter is
@@ -250,7 +249,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[9] = 1;
+            unusedParameters[9] = 1;
          }
          if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CPLANPAGODOCUMENTADOFOLIO") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV121Comisionesds_10_cplanpagodocumentadofolio2)) ) )
          {
@@ -265,7 +264,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[10] = 1;
+            unusedParameters[10] = 1;
          }
          if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CUENTACORRIENTEFECHA") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 0 ) && ! ( (DateTime.MinValue==AV122Comisionesds_11_cuentacorrientefecha2) ) )
          {
@@ -280,7 +279,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[11] = 1;
+            unusedParameters[11] = 1;
          }
          if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CUENTACORRIENTEFECHA") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 0 ) && ! ( (DateTime.MinValue==AV123Comisionesds_12_cuentacorrientefecha_to2) ) )
          {
@@ -295,7 +294,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[12] = 1;
+            unusedParameters[12] = 1;
          }
          if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CUENTACORRIENTEFECHA") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 1 ) && ! ( (DateTime.MinValue==AV122Comisionesds_11_cuentacorrientefecha2) ) )
          {
@@ -310,7 +309,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[13] = 1;
+            unusedParameters[13] = 1;
          }
          if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CUENTACORRIENTEFECHA") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 2 ) && ! ( (DateTime.MinValue==AV122Comisionesds_11_cuentacorrientefecha2) ) )
          {
@@ -325,7 +324,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[14] = 1;
+            unusedParameters[14] = 1;
          }
          if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CUENTACORRIENTEFECHA") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 3 ) && ! ( (DateTime.MinValue==AV122Comisionesds_11_cuentacorrientefecha2) ) )
          {
@@ -340,7 +339,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[15] = 1;
+            unusedParameters[15] = 1;
          }
          if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "MONEDAORIGEN") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV124Comisionesds_13_monedaorigen2)) ) )
          {
@@ -355,7 +354,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[16] = 1;
+            unusedParameters[16] = 1;
          }
          if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "MONEDAORIGEN") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV124Comisionesds_13_monedaorigen2)) ) )
          {
@@ -370,7 +369,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[17] = 1;
+            unusedParameters[17] = 1;
          }
          // Dynamic filter 3 repeats the same nine checks in slots 18–26 and is gated by its own
          // enabled flag.
@@ -387,7 +386,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[18] = 1;
+            unusedParameters[18] = 1;
          }
          if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CPLANPAGODOCUMENTADOFOLIO") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV128Comisionesds_17_cplanpagodocumentadofolio3)) ) )
          {
@@ -402,7 +401,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[19] = 1;
+            unusedParameters[19] = 1;
          }
          if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 0 ) && ! ( (DateTime.MinValue==AV129Comisionesds_18_cuentacorrientefecha3) ) )
          {
@@ -417,7 +416,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[20] = 1;
+            unusedParameters[20] = 1;
          }
          if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 0 ) && ! ( (DateTime.MinValue==AV130Comisionesds_19_cuentacorrientefecha_to3) ) )
          {
@@ -432,7 +431,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[21] = 1;
+            unusedParameters[21] = 1;
          }
          if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 1 ) && ! ( (DateTime.MinValue==AV129Comisionesds_18_cuentacorrientefecha3) ) )
          {
@@ -447,7 +446,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[22] = 1;
+            unusedParameters[22] = 1;
          }
          if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 2 ) && ! ( (DateTime.MinValue==AV129Comisionesds_18_cuentacorrientefecha3) ) )
          {
@@ -462,7 +461,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[23] = 1;
+            unusedParameters[23] = 1;
          }
          if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 3 ) && ! ( (DateTime.MinValue==AV129Comisionesds_18_cuentacorrientefecha3) ) )
          {
@@ -477,7 +476,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[24] = 1;
+            unusedParameters[24] = 1;
          }
          if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "MONEDAORIGEN") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV131Comisionesds_20_monedaorigen3)) ) )
          {
@@ -492,7 +491,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[25] = 1;
+            unusedParameters[25] = 1;
          }
          if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "MONEDAORIGEN") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV131Comisionesds_20_monedaorigen3)) ) )
          {
@@ -507,7 +506,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[26] = 1;
+            unusedParameters[26] = 1;
          }
          // The free-text LIKE on the folio column filter applies only when no exact value (_sel)
          // is chosen. Once a value is selected, only the equality check below is used, so the two
@@ -525,7 +524,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[27] = 1;
+            unusedParameters[27] = 1;
          }
          // An exact selected value produces an equality test and takes precedence over the typed
          // text filter above.
@@ -542,7 +541,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[28] = 1;
+            unusedParameters[28] = 1;
          }
          // Same precedence for the description column: LIKE on the typed text only when no exact
          // description is selected.
@@ -559,7 +558,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[29] = 1;
+            unusedParameters[29] = 1;
          }
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV135Comisionesds_24_tfcuentacorrienteglosa_sel)) )
          {
@@ -574,7 +573,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[30] = 1;
+            unusedParameters[30] = 1;
          }
          // The column date range uses MinValue as "not entered". Either bound may be given alone.
          // These predicates are added on top of any date condition from the dynamic filters, and
@@ -592,7 +591,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[31] = 1;
+            unusedParameters[31] = 1;
          }
          if ( ! (DateTime.MinValue==AV137Comisionesds_26_tfcuentacorrientefecha_to) )
          {
@@ -607,7 +606,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[32] = 1;
+            unusedParameters[32] = 1;
          }
          // Currency column filter: LIKE on the typed text only when no exact currency is selected,
          // otherwise equality below.
@@ -624,7 +623,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[33] = 1;
+            unusedParameters[33] = 1;
          }
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV139Comisionesds_28_tfmonedaorigen_sel)) )
          {
@@ -639,7 +638,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[34] = 1;
+            unusedParameters[34] = 1;
          }
          // Numeric range bounds treat zero as "not entered". A lower bound of exactly 0 therefore
          // adds no predicate, and rows with negative amounts are not cut off by it. Each bound is
@@ -657,7 +656,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[35] = 1;
+            unusedParameters[35] = 1;
          }
          if ( ! (Convert.ToDecimal(0)==AV141Comisionesds_30_tfcuentacorrientemonto_to) )
          {
@@ -672,7 +671,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[36] = 1;
+            unusedParameters[36] = 1;
          }
          // Exchange-rate range follows the same rule: a zero bound is skipped and either side may
          // be set alone.
@@ -689,7 +688,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[37] = 1;
+            unusedParameters[37] = 1;
          }
          if ( ! (Convert.ToDecimal(0)==AV143Comisionesds_32_tfcuentacorrientetipocambio_to) )
          {
@@ -704,7 +703,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[38] = 1;
+            unusedParameters[38] = 1;
          }
          // This predicate has no slot in the flag array and no else branch. The codes are written
          // into the SQL text as an IN list rather than bound as a parameter, which is why the slot
@@ -739,7 +738,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[39] = 1;
+            unusedParameters[39] = 1;
          }
          if ( ! (Convert.ToDecimal(0)==AV146Comisionesds_35_tfcuentacorrientedebe_to) )
          {
@@ -754,7 +753,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[40] = 1;
+            unusedParameters[40] = 1;
          }
          // Credit range bounds use the same zero-means-unset rule.
          if ( ! (Convert.ToDecimal(0)==AV147Comisionesds_36_tfcuentacorrientehaber) )
@@ -770,7 +769,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[41] = 1;
+            unusedParameters[41] = 1;
          }
          if ( ! (Convert.ToDecimal(0)==AV148Comisionesds_37_tfcuentacorrientehaber_to) )
          {
@@ -785,7 +784,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[42] = 1;
+            unusedParameters[42] = 1;
          }
          // Balance range bounds use the same rule. Because zero is the unset marker, a query for
          // balances up to exactly 0 cannot be expressed through the upper bound.
@@ -802,7 +801,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[43] = 1;
+            unusedParameters[43] = 1;
          }
          if ( ! (Convert.ToDecimal(0)==AV150Comisionesds_39_tfcuentacorrientesaldo_to) )
          {
@@ -817,7 +816,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[44] = 1;
+            unusedParameters[44] = 1;
          }
          // Payment voucher column: LIKE on the typed text only when no exact voucher is selected.
          if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV152Comisionesds_41_tfcuentacorrientecomprobantepago_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV151Comisionesds_40_tfcuentacorrientecomprobantepago)) ) )
@@ -833,7 +832,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[45] = 1;
+            unusedParameters[45] = 1;
          }
          // This is the last optional predicate. Its slot 46 is the final index of the 47-element
          // flag array.
@@ -850,7 +849,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXv_int2[46] = 1;
+            unusedParameters[46] = 1;
          }
          // WHERE is added only when at least one predicate was built. The stored predicates
          // already start with a space, so " WHERE" needs no trailing space.
@@ -862,10 +861,7 @@ namespace GeneXus.Programs {
          scmdbuf = scmdbuf + " ORDER BY [cPlanPagoDocumentadoFolio]";
          // Slot 0 carries the finished SQL text and slot 1 carries the flag array, which tells the
          // caller which declared parameters to skip when binding.
-         GXv_Object3 = new Object[2];
-         GXv_Object3[0] = scmdbuf;
-         GXv_Object3[1] = GXv_int2;
-         return GXv_Object3 ;
+         return new Object[] {scmdbuf, unusedParameters} ;
       }
 
    }

@@ -79,9 +79,7 @@ namespace GeneXus.Programs
 			// is left out of the SQL, so it reports which placeholders are absent from the
 			// command. A new parameterized condition needs its own slot, and the array size must
 			// grow with it, or the slots after it shift.
-			short[] GXv_int7 = new short [47] ;
-			// Element 0 holds the SQL text and element 1 holds the flag array.
-			Object[] GXv_Object8 = new Object [2] ;
+			short[] unusedParameters = new short [47] ;
 			// The column order here fixes the position at which each field comes back in a row.
 			// Reordering or inserting a column moves every field after it.
 			scmdbuf = "SELECT [CuentaCorrienteComprobantePago], [CuentaCorrienteSaldo], [CuentaCorrienteHaber], [CuentaCorrienteDebe], [CuentaCorrienteDebeHaber], [CuentaCorrienteTipoCambio], [CuentaCorrienteMonto], [CuentaCorrienteGlosa], [MonedaOrigen], [CuentaCorrienteFecha], [cPlanPagoDocumentadoFolio], [CuentaCorrienteId] FROM [PCCuentaCorrienteContratante]";
@@ -102,7 +100,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[0] = 1;
+				unusedParameters[0] = 1;
 			}
 			// Operator 1 reuses the same @lV114 parameter as operator 0. Only one of the two
 			// blocks can fire, because the operator value differs.
@@ -119,7 +117,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[1] = 1;
+				unusedParameters[1] = 1;
 			}
 			// For date selectors, operator 0 is an inclusive range that uses both the "from" and
 			// "to" values. Each bound is added on its own, so only a "from" date of 2024-01-01
@@ -137,7 +135,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[2] = 1;
+				unusedParameters[2] = 1;
 			}
 			if ( ( StringUtil.StrCmp(AV112Comisionesds_1_dynamicfiltersselector1, "CUENTACORRIENTEFECHA") == 0 ) && ( AV113Comisionesds_2_dynamicfiltersoperator1 == 0 ) && ! (DateTime.MinValue==AV116Comisionesds_5_cuentacorrientefecha_to1) )
 			{
@@ -152,7 +150,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[3] = 1;
+				unusedParameters[3] = 1;
 			}
 			// Operators 1, 2 and 3 use only the "from" date, as <, = and > respectively. The "to"
 			// date is ignored for them. The same @AV115 placeholder therefore appears under four
@@ -170,7 +168,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[4] = 1;
+				unusedParameters[4] = 1;
 			}
 			if ( ( StringUtil.StrCmp(AV112Comisionesds_1_dynamicfiltersselector1, "CUENTACORRIENTEFECHA") == 0 ) && ( AV113Comisionesds_2_dynamicfiltersoperator1 == 2 ) && ! (DateTime.MinValue==AV115Comisionesds_4_cuentacorrientefecha1) )
 			{
@@ -185,7 +183,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[5] = 1;
+				unusedParameters[5] = 1;
 			}
 			if ( ( StringUtil.StrCmp(AV112Comisionesds_1_dynamicfiltersselector1, "CUENTACORRIENTEFECHA") == 0 ) && ( AV113Comisionesds_2_dynamicfiltersoperator1 == 3 ) && ! (DateTime.MinValue==AV115Comisionesds_4_cuentacorrientefecha1) )
 			{
@@ -200,7 +198,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[6] = 1;
+				unusedParameters[6] = 1;
 			}
 			// The currency text filter follows the same pattern as the folio filter: operator 0
 			// uses LIKE on the value as given, and operator 1 adds a leading '%'.
@@ -217,7 +215,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[7] = 1;
+				unusedParameters[7] = 1;
 			}
 			if ( ( StringUtil.StrCmp(AV112Comisionesds_1_dynamicfiltersselector1, "MONEDAORIGEN") == 0 ) && ( AV113Comisionesds_2_dynamicfiltersoperator1 == 1 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV117Comisionesds_6_monedaorigen1)) )
 			{
@@ -232,7 +230,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[8] = 1;
+				unusedParameters[8] = 1;
 			}
 			// This is dynamic filter 2. It is the same set of conditions as filter 1, gated by its
 			// enabled flag. It uses its own parameters and flag slots 9 to 17.
@@ -249,7 +247,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[9] = 1;
+				unusedParameters[9] = 1;
 			}
 			if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CPLANPAGODOCUMENTADOFOLIO") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 1 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV121Comisionesds_10_cplanpagodocumentadofolio2)) )
 			{
@@ -264,7 +262,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[10] = 1;
+				unusedParameters[10] = 1;
 			}
 			// As with filter 1, operator 0 for dates builds an inclusive range from two
 			// independent bounds.
@@ -281,7 +279,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[11] = 1;
+				unusedParameters[11] = 1;
 			}
 			if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CUENTACORRIENTEFECHA") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 0 ) && ! (DateTime.MinValue==AV123Comisionesds_12_cuentacorrientefecha_to2) )
 			{
@@ -296,7 +294,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[12] = 1;
+				unusedParameters[12] = 1;
 			}
 			if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CUENTACORRIENTEFECHA") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 1 ) && ! (DateTime.MinValue==AV122Comisionesds_11_cuentacorrientefecha2) )
 			{
@@ -311,7 +309,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[13] = 1;
+				unusedParameters[13] = 1;
 			}
 			if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CUENTACORRIENTEFECHA") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 2 ) && ! (DateTime.MinValue==AV122Comisionesds_11_cuentacorrientefecha2) )
 			{
@@ -326,7 +324,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[14] = 1;
+				unusedParameters[14] = 1;
 			}
 			if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "CUENTACORRIENTEFECHA") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 3 ) && ! (DateTime.MinValue==AV122Comisionesds_11_cuentacorrientefecha2) )
 			{
@@ -341,7 +339,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[15] = 1;
+				unusedParameters[15] = 1;
 			}
 			if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "MONEDAORIGEN") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 0 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV124Comisionesds_13_monedaorigen2)) )
 			{
@@ -356,7 +354,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[16] = 1;
+				unusedParameters[16] = 1;
 			}
 			if ( ( AV118Comisionesds_7_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV119Comisionesds_8_dynamicfiltersselector2, "MONEDAORIGEN") == 0 ) && ( AV120Comisionesds_9_dynamicfiltersoperator2 == 1 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV124Comisionesds_13_monedaorigen2)) )
 			{
@@ -371,7 +369,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[17] = 1;
+				unusedParameters[17] = 1;
 			}
 			// This is dynamic filter 3, gated by its own enabled flag. It uses flag slots 18 to
 			// 26. When the same field is chosen in several dynamic filters, all of their
@@ -389,7 +387,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[18] = 1;
+				unusedParameters[18] = 1;
 			}
 			if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CPLANPAGODOCUMENTADOFOLIO") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 1 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV128Comisionesds_17_cplanpagodocumentadofolio3)) )
 			{
@@ -404,7 +402,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[19] = 1;
+				unusedParameters[19] = 1;
 			}
 			if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 0 ) && ! (DateTime.MinValue==AV129Comisionesds_18_cuentacorrientefecha3) )
 			{
@@ -419,7 +417,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[20] = 1;
+				unusedParameters[20] = 1;
 			}
 			if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 0 ) && ! (DateTime.MinValue==AV130Comisionesds_19_cuentacorrientefecha_to3) )
 			{
@@ -434,7 +432,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[21] = 1;
+				unusedParameters[21] = 1;
 			}
 			if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 1 ) && ! (DateTime.MinValue==AV129Comisionesds_18_cuentacorrientefecha3) )
 			{
@@ -449,7 +447,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[22] = 1;
+				unusedParameters[22] = 1;
 			}
 			if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 2 ) && ! (DateTime.MinValue==AV129Comisionesds_18_cuentacorrientefecha3) )
 			{
@@ -464,7 +462,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[23] = 1;
+				unusedParameters[23] = 1;
 			}
 			if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "CUENTACORRIENTEFECHA") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 3 ) && ! (DateTime.MinValue==AV129Comisionesds_18_cuentacorrientefecha3) )
 			{
@@ -479,7 +477,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[24] = 1;
+				unusedParameters[24] = 1;
 			}
 			if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "MONEDAORIGEN") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 0 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV131Comisionesds_20_monedaorigen3)) )
 			{
@@ -494,7 +492,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[25] = 1;
+				unusedParameters[25] = 1;
 			}
 			if ( ( AV125Comisionesds_14_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV126Comisionesds_15_dynamicfiltersselector3, "MONEDAORIGEN") == 0 ) && ( AV127Comisionesds_16_dynamicfiltersoperator3 == 1 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV131Comisionesds_20_monedaorigen3)) )
 			{
@@ -509,7 +507,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[26] = 1;
+				unusedParameters[26] = 1;
 			}
 			// The column filter's free-text LIKE applies only while no exact selection is made. A
 			// non-blank _sel value takes precedence, and the typed text is then dropped, with slot
@@ -527,7 +525,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[27] = 1;
+				unusedParameters[27] = 1;
 			}
 			// An exact selection compares with "=", not LIKE, so it matches the whole stored
 			// value. It is tested independently of the LIKE text.
@@ -544,7 +542,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[28] = 1;
+				unusedParameters[28] = 1;
 			}
 			// This description filter uses the same precedence as the folio filter: the exact
 			// selection wins, and LIKE applies only when the selection is blank.
@@ -561,7 +559,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[29] = 1;
+				unusedParameters[29] = 1;
 			}
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV135Comisionesds_24_tfcuentacorrienteglosa_sel)) )
 			{
@@ -576,7 +574,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[30] = 1;
+				unusedParameters[30] = 1;
 			}
 			// The column date range bounds are independent and inclusive on both ends. They are
 			// ANDed with any dynamic date filters, so a range from 2024-01-01 to 2024-01-31
@@ -594,7 +592,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[31] = 1;
+				unusedParameters[31] = 1;
 			}
 			if ( ! (DateTime.MinValue==AV137Comisionesds_26_tfcuentacorrientefecha_to) )
 			{
@@ -609,7 +607,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[32] = 1;
+				unusedParameters[32] = 1;
 			}
 			// This currency filter also gives precedence to an exact selection over the LIKE text.
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( AV139Comisionesds_28_tfmonedaorigen_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV138Comisionesds_27_tfmonedaorigen)) )
@@ -625,7 +623,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[33] = 1;
+				unusedParameters[33] = 1;
 			}
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV139Comisionesds_28_tfmonedaorigen_sel)) )
 			{
@@ -640,7 +638,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[34] = 1;
+				unusedParameters[34] = 1;
 			}
 			// Zero counts as "not set" for every amount bound. A user therefore cannot ask for
 			// amounts >= 0 or <= 0. A range of 0 to 100 yields only "<= 100", and a range of -50
@@ -658,7 +656,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[35] = 1;
+				unusedParameters[35] = 1;
 			}
 			if ( ! (Convert.ToDecimal(0)==AV141Comisionesds_30_tfcuentacorrientemonto_to) )
 			{
@@ -673,7 +671,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[36] = 1;
+				unusedParameters[36] = 1;
 			}
 			// Exchange-rate bounds use the same zero-means-unset rule and are inclusive.
 			if ( ! (Convert.ToDecimal(0)==AV142Comisionesds_31_tfcuentacorrientetipocambio) )
@@ -689,7 +687,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[37] = 1;
+				unusedParameters[37] = 1;
 			}
 			if ( ! (Convert.ToDecimal(0)==AV143Comisionesds_32_tfcuentacorrientetipocambio_to) )
 			{
@@ -704,7 +702,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[38] = 1;
+				unusedParameters[38] = 1;
 			}
 			// The debit/credit type filter has no flag slot and no parameter. Its values are
 			// written into the SQL as a literal IN list built from the collection. The count is
@@ -740,7 +738,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[39] = 1;
+				unusedParameters[39] = 1;
 			}
 			if ( ! (Convert.ToDecimal(0)==AV146Comisionesds_35_tfcuentacorrientedebe_to) )
 			{
@@ -755,7 +753,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[40] = 1;
+				unusedParameters[40] = 1;
 			}
 			// Credit bounds follow the same rules and use slots 41 and 42.
 			if ( ! (Convert.ToDecimal(0)==AV147Comisionesds_36_tfcuentacorrientehaber) )
@@ -771,7 +769,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[41] = 1;
+				unusedParameters[41] = 1;
 			}
 			if ( ! (Convert.ToDecimal(0)==AV148Comisionesds_37_tfcuentacorrientehaber_to) )
 			{
@@ -786,7 +784,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[42] = 1;
+				unusedParameters[42] = 1;
 			}
 			// Balance bounds use slots 43 and 44. Because zero means unset, a balance range cannot
 			// target exactly zero from either side.
@@ -803,7 +801,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[43] = 1;
+				unusedParameters[43] = 1;
 			}
 			if ( ! (Convert.ToDecimal(0)==AV150Comisionesds_39_tfcuentacorrientesaldo_to) )
 			{
@@ -818,7 +816,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[44] = 1;
+				unusedParameters[44] = 1;
 			}
 			// The payment voucher filter uses the same exact-versus-LIKE precedence. It takes
 			// slots 45 and 46, the last in the array.
@@ -835,7 +833,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[45] = 1;
+				unusedParameters[45] = 1;
 			}
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV152Comisionesds_41_tfcuentacorrientecomprobantepago_sel)) )
 			{
@@ -850,7 +848,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXv_int7[46] = 1;
+				unusedParameters[46] = 1;
 			}
 			// Every clause starts with a space, so " WHERE" plus " (...)" gives "WHERE (...)".
 			// With no filter set, the query has no WHERE clause and returns every row.
@@ -861,9 +859,8 @@ namespace GeneXus.Programs
 			// The ORDER BY is always appended, filtered or not, so results come back sorted by
 			// payment voucher. The order among rows that share a voucher is left to the database.
 			scmdbuf = scmdbuf + " ORDER BY [CuentaCorrienteComprobantePago]";
-			GXv_Object8[0] = scmdbuf;
-			GXv_Object8[1] = GXv_int7;
-			return GXv_Object8 ;
+			// Element 0 holds the SQL text and element 1 holds the flag array.
+			return new Object[] {scmdbuf, unusedParameters} ;
 		}
 
 	}

@@ -27,7 +27,7 @@ namespace GeneXus.Data.NTier
       public List<Object[]> execute( int cursor , Object[] dynConstraints , Object[] parms )
       {
          Object[] statement = helper.getDynamicStatement(cursor, context, dynConstraints);
-         short[] unused = (short[])statement[1];
+         short[] unusedParameters = (short[])statement[1];
          Object[] parmBinds = helper.getCursors()[cursor].ParmBinds;
          List<Object[]> rows = new List<Object[]>();
          using ( SqliteConnection connection = new SqliteConnection("Data Source=" + context.Database + ";FailIfMissing=True") )
@@ -37,7 +37,7 @@ namespace GeneXus.Data.NTier
             command.CommandText = ((String)statement[0]).Replace("'%' + @", "'%' || @");
             for ( int i = 0 ; i < parms.Length ; i++ )
             {
-               if ( unused[i] == 0 )
+               if ( unusedParameters[i] == 0 )
                {
                   // Mono.Data.Sqlite binds a DateTime as 'yyyy-MM-dd HH:mm:ss' text, the form in
                   // which the dates are stored, so that comparisons hold.
