@@ -642,7 +642,7 @@ namespace GeneXus.Programs {
          // For amount ranges, a bound of exactly 0 means "not given". A user therefore cannot set
          // a lower or upper limit of zero. For example, monto from 0 to 100 becomes only "<= 100".
          // Negative bounds are still applied.
-         if ( ! (Convert.ToDecimal(0)==AV140Comisionesds_29_tfcuentacorrientemonto) )
+         if ( ! (0==AV140Comisionesds_29_tfcuentacorrientemonto) )
          {
             if ( StringUtil.StrCmp("", sWhereString) != 0 )
             {
@@ -657,7 +657,7 @@ namespace GeneXus.Programs {
          {
             unusedParameters[35] = 1;
          }
-         if ( ! (Convert.ToDecimal(0)==AV141Comisionesds_30_tfcuentacorrientemonto_to) )
+         if ( ! (0==AV141Comisionesds_30_tfcuentacorrientemonto_to) )
          {
             if ( StringUtil.StrCmp("", sWhereString) != 0 )
             {
@@ -673,7 +673,7 @@ namespace GeneXus.Programs {
             unusedParameters[36] = 1;
          }
          // Same zero-means-absent rule for the exchange-rate bounds.
-         if ( ! (Convert.ToDecimal(0)==AV142Comisionesds_31_tfcuentacorrientetipocambio) )
+         if ( ! (0==AV142Comisionesds_31_tfcuentacorrientetipocambio) )
          {
             if ( StringUtil.StrCmp("", sWhereString) != 0 )
             {
@@ -688,7 +688,7 @@ namespace GeneXus.Programs {
          {
             unusedParameters[37] = 1;
          }
-         if ( ! (Convert.ToDecimal(0)==AV143Comisionesds_32_tfcuentacorrientetipocambio_to) )
+         if ( ! (0==AV143Comisionesds_32_tfcuentacorrientetipocambio_to) )
          {
             if ( StringUtil.StrCmp("", sWhereString) != 0 )
             {
@@ -721,7 +721,7 @@ namespace GeneXus.Programs {
          }
          // Debe, Haber and Saldo ranges follow the same rule: inclusive bounds, and 0 treated as
          // absent.
-         if ( ! (Convert.ToDecimal(0)==AV145Comisionesds_34_tfcuentacorrientedebe) )
+         if ( ! (0==AV145Comisionesds_34_tfcuentacorrientedebe) )
          {
             if ( StringUtil.StrCmp("", sWhereString) != 0 )
             {
@@ -736,7 +736,7 @@ namespace GeneXus.Programs {
          {
             unusedParameters[39] = 1;
          }
-         if ( ! (Convert.ToDecimal(0)==AV146Comisionesds_35_tfcuentacorrientedebe_to) )
+         if ( ! (0==AV146Comisionesds_35_tfcuentacorrientedebe_to) )
          {
             if ( StringUtil.StrCmp("", sWhereString) != 0 )
             {
@@ -751,7 +751,7 @@ namespace GeneXus.Programs {
          {
             unusedParameters[40] = 1;
          }
-         if ( ! (Convert.ToDecimal(0)==AV147Comisionesds_36_tfcuentacorrientehaber) )
+         if ( ! (0==AV147Comisionesds_36_tfcuentacorrientehaber) )
          {
             if ( StringUtil.StrCmp("", sWhereString) != 0 )
             {
@@ -766,7 +766,7 @@ namespace GeneXus.Programs {
          {
             unusedParameters[41] = 1;
          }
-         if ( ! (Convert.ToDecimal(0)==AV148Comisionesds_37_tfcuentacorrientehaber_to) )
+         if ( ! (0==AV148Comisionesds_37_tfcuentacorrientehaber_to) )
          {
             if ( StringUtil.StrCmp("", sWhereString) != 0 )
             {
@@ -782,7 +782,7 @@ namespace GeneXus.Programs {
             unusedParameters[42] = 1;
          }
          // The balance range, where a bound of 0 is likewise treated as no limit.
-         if ( ! (Convert.ToDecimal(0)==AV149Comisionesds_38_tfcuentacorrientesaldo) )
+         if ( ! (0==AV149Comisionesds_38_tfcuentacorrientesaldo) )
          {
             if ( StringUtil.StrCmp("", sWhereString) != 0 )
             {
@@ -797,7 +797,7 @@ namespace GeneXus.Programs {
          {
             unusedParameters[43] = 1;
          }
-         if ( ! (Convert.ToDecimal(0)==AV150Comisionesds_39_tfcuentacorrientesaldo_to) )
+         if ( ! (0==AV150Comisionesds_39_tfcuentacorrientesaldo_to) )
          {
             if ( StringUtil.StrCmp("", sWhereString) != 0 )
             {

@@ -676,7 +676,7 @@ namespace GeneXus.Programs
          }
          // Zero means unset for every numeric bound from here on, so a bound of exactly 0 can
          // never be applied. For example, amount >= 0 is not possible, while amount >= 0.01 is.
-         if ( ! (Convert.ToDecimal(0)==AV140Comisionesds_29_tfcuentacorrientemonto) )
+         if ( ! (0==AV140Comisionesds_29_tfcuentacorrientemonto) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {
@@ -692,7 +692,7 @@ namespace GeneXus.Programs
             unusedParameters[35] = 1;
          }
          // Inclusive upper amount bound. A value of 0 skips it, as with the lower bound.
-         if ( ! (Convert.ToDecimal(0)==AV141Comisionesds_30_tfcuentacorrientemonto_to) )
+         if ( ! (0==AV141Comisionesds_30_tfcuentacorrientemonto_to) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {
@@ -708,7 +708,7 @@ namespace GeneXus.Programs
             unusedParameters[36] = 1;
          }
          // Lower exchange-rate bound. A value of 0 means unset.
-         if ( ! (Convert.ToDecimal(0)==AV142Comisionesds_31_tfcuentacorrientetipocambio) )
+         if ( ! (0==AV142Comisionesds_31_tfcuentacorrientetipocambio) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {
@@ -724,7 +724,7 @@ namespace GeneXus.Programs
             unusedParameters[37] = 1;
          }
          // Upper exchange-rate bound. A value of 0 means unset.
-         if ( ! (Convert.ToDecimal(0)==AV143Comisionesds_32_tfcuentacorrientetipocambio_to) )
+         if ( ! (0==AV143Comisionesds_32_tfcuentacorrientetipocambio_to) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {
@@ -746,15 +746,15 @@ namespace GeneXus.Programs
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {
-               sWhereString = sWhereString + " and (" + new GeneXus.Data.GxDbmsUtils( new GeneXus.Data.GxSqlServer()).ValueList((System.Collections.IList)AV144Comisionesds_33_tfcuentacorrientedebehaber_sels, "[CuentaCorrienteDebeHaber] IN (", ")") + ")";
+               sWhereString = sWhereString + " and (" + new GeneXus.Data.GxDbmsUtils( new GeneXus.Data.GxSqlServer()).ValueList(AV144Comisionesds_33_tfcuentacorrientedebehaber_sels, "[CuentaCorrienteDebeHaber] IN (", ")") + ")";
             }
             else
             {
-               sWhereString = sWhereString + " (" + new GeneXus.Data.GxDbmsUtils( new GeneXus.Data.GxSqlServer()).ValueList((System.Collections.IList)AV144Comisionesds_33_tfcuentacorrientedebehaber_sels, "[CuentaCorrienteDebeHaber] IN (", ")") + ")";
+               sWhereString = sWhereString + " (" + new GeneXus.Data.GxDbmsUtils( new GeneXus.Data.GxSqlServer()).ValueList(AV144Comisionesds_33_tfcuentacorrientedebehaber_sels, "[CuentaCorrienteDebeHaber] IN (", ")") + ")";
             }
          }
          // Lower debit bound. A value of 0 means unset.
-         if ( ! (Convert.ToDecimal(0)==AV145Comisionesds_34_tfcuentacorrientedebe) )
+         if ( ! (0==AV145Comisionesds_34_tfcuentacorrientedebe) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {
@@ -770,7 +770,7 @@ namespace GeneXus.Programs
             unusedParameters[39] = 1;
          }
          // Upper debit bound. A value of 0 means unset.
-         if ( ! (Convert.ToDecimal(0)==AV146Comisionesds_35_tfcuentacorrientedebe_to) )
+         if ( ! (0==AV146Comisionesds_35_tfcuentacorrientedebe_to) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {
@@ -786,7 +786,7 @@ namespace GeneXus.Programs
             unusedParameters[40] = 1;
          }
          // Lower credit bound. A value of 0 means unset.
-         if ( ! (Convert.ToDecimal(0)==AV147Comisionesds_36_tfcuentacorrientehaber) )
+         if ( ! (0==AV147Comisionesds_36_tfcuentacorrientehaber) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {
@@ -802,7 +802,7 @@ namespace GeneXus.Programs
             unusedParameters[41] = 1;
          }
          // Upper credit bound. A value of 0 means unset.
-         if ( ! (Convert.ToDecimal(0)==AV148Comisionesds_37_tfcuentacorrientehaber_to) )
+         if ( ! (0==AV148Comisionesds_37_tfcuentacorrientehaber_to) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {
@@ -819,7 +819,7 @@ namespace GeneXus.Programs
          }
          // Lower balance bound. A value of 0 means unset, so a zero-balance lower bound cannot be
          // expressed.
-         if ( ! (Convert.ToDecimal(0)==AV149Comisionesds_38_tfcuentacorrientesaldo) )
+         if ( ! (0==AV149Comisionesds_38_tfcuentacorrientesaldo) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {
@@ -835,7 +835,7 @@ namespace GeneXus.Programs
             unusedParameters[43] = 1;
          }
          // Upper balance bound. A value of 0 means unset.
-         if ( ! (Convert.ToDecimal(0)==AV150Comisionesds_39_tfcuentacorrientesaldo_to) )
+         if ( ! (0==AV150Comisionesds_39_tfcuentacorrientesaldo_to) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {

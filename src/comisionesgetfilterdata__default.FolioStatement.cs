@@ -643,7 +643,7 @@ namespace GeneXus.Programs {
          // Numeric range bounds treat zero as "not entered". A lower bound of exactly 0 therefore
          // adds no predicate, and rows with negative amounts are not cut off by it. Each bound is
          // checked on its own.
-         if ( ! (Convert.ToDecimal(0)==AV140Comisionesds_29_tfcuentacorrientemonto) )
+         if ( ! (0==AV140Comisionesds_29_tfcuentacorrientemonto) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {
@@ -658,7 +658,7 @@ namespace GeneXus.Programs {
          {
             unusedParameters[35] = 1;
          }
-         if ( ! (Convert.ToDecimal(0)==AV141Comisionesds_30_tfcuentacorrientemonto_to) )
+         if ( ! (0==AV141Comisionesds_30_tfcuentacorrientemonto_to) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {
@@ -675,7 +675,7 @@ namespace GeneXus.Programs {
          }
          // Exchange-rate range follows the same rule: a zero bound is skipped and either side may
          // be set alone.
-         if ( ! (Convert.ToDecimal(0)==AV142Comisionesds_31_tfcuentacorrientetipocambio) )
+         if ( ! (0==AV142Comisionesds_31_tfcuentacorrientetipocambio) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {
@@ -690,7 +690,7 @@ namespace GeneXus.Programs {
          {
             unusedParameters[37] = 1;
          }
-         if ( ! (Convert.ToDecimal(0)==AV143Comisionesds_32_tfcuentacorrientetipocambio_to) )
+         if ( ! (0==AV143Comisionesds_32_tfcuentacorrientetipocambio_to) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {
@@ -725,7 +725,7 @@ namespace GeneXus.Programs {
          }
          // Debit range bounds: zero means not given, and the slots continue at 39 because the IN
          // list above took none.
-         if ( ! (Convert.ToDecimal(0)==AV145Comisionesds_34_tfcuentacorrientedebe) )
+         if ( ! (0==AV145Comisionesds_34_tfcuentacorrientedebe) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {
@@ -740,7 +740,7 @@ namespace GeneXus.Programs {
          {
             unusedParameters[39] = 1;
          }
-         if ( ! (Convert.ToDecimal(0)==AV146Comisionesds_35_tfcuentacorrientedebe_to) )
+         if ( ! (0==AV146Comisionesds_35_tfcuentacorrientedebe_to) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {
@@ -756,7 +756,7 @@ namespace GeneXus.Programs {
             unusedParameters[40] = 1;
          }
          // Credit range bounds use the same zero-means-unset rule.
-         if ( ! (Convert.ToDecimal(0)==AV147Comisionesds_36_tfcuentacorrientehaber) )
+         if ( ! (0==AV147Comisionesds_36_tfcuentacorrientehaber) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {
@@ -771,7 +771,7 @@ namespace GeneXus.Programs {
          {
             unusedParameters[41] = 1;
          }
-         if ( ! (Convert.ToDecimal(0)==AV148Comisionesds_37_tfcuentacorrientehaber_to) )
+         if ( ! (0==AV148Comisionesds_37_tfcuentacorrientehaber_to) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {
@@ -788,7 +788,7 @@ namespace GeneXus.Programs {
          }
          // Balance range bounds use the same rule. Because zero is the unset marker, a query for
          // balances up to exactly 0 cannot be expressed through the upper bound.
-         if ( ! (Convert.ToDecimal(0)==AV149Comisionesds_38_tfcuentacorrientesaldo) )
+         if ( ! (0==AV149Comisionesds_38_tfcuentacorrientesaldo) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {
@@ -803,7 +803,7 @@ namespace GeneXus.Programs {
          {
             unusedParameters[43] = 1;
          }
-         if ( ! (Convert.ToDecimal(0)==AV150Comisionesds_39_tfcuentacorrientesaldo_to) )
+         if ( ! (0==AV150Comisionesds_39_tfcuentacorrientesaldo_to) )
          {
             if ( StringUtil.StrCmp(sWhereString, "") != 0 )
             {

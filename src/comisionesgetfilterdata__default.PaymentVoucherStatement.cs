@@ -643,7 +643,7 @@ namespace GeneXus.Programs
 			// Zero counts as "not set" for every amount bound. A user therefore cannot ask for
 			// amounts >= 0 or <= 0. A range of 0 to 100 yields only "<= 100", and a range of -50
 			// to 0 yields only ">= -50".
-			if ( ! (Convert.ToDecimal(0)==AV140Comisionesds_29_tfcuentacorrientemonto) )
+			if ( ! (0==AV140Comisionesds_29_tfcuentacorrientemonto) )
 			{
 				if ( StringUtil.StrCmp(sWhereString, "") != 0 )
 				{
@@ -658,7 +658,7 @@ namespace GeneXus.Programs
 			{
 				unusedParameters[35] = 1;
 			}
-			if ( ! (Convert.ToDecimal(0)==AV141Comisionesds_30_tfcuentacorrientemonto_to) )
+			if ( ! (0==AV141Comisionesds_30_tfcuentacorrientemonto_to) )
 			{
 				if ( StringUtil.StrCmp(sWhereString, "") != 0 )
 				{
@@ -674,7 +674,7 @@ namespace GeneXus.Programs
 				unusedParameters[36] = 1;
 			}
 			// Exchange-rate bounds use the same zero-means-unset rule and are inclusive.
-			if ( ! (Convert.ToDecimal(0)==AV142Comisionesds_31_tfcuentacorrientetipocambio) )
+			if ( ! (0==AV142Comisionesds_31_tfcuentacorrientetipocambio) )
 			{
 				if ( StringUtil.StrCmp(sWhereString, "") != 0 )
 				{
@@ -689,7 +689,7 @@ namespace GeneXus.Programs
 			{
 				unusedParameters[37] = 1;
 			}
-			if ( ! (Convert.ToDecimal(0)==AV143Comisionesds_32_tfcuentacorrientetipocambio_to) )
+			if ( ! (0==AV143Comisionesds_32_tfcuentacorrientetipocambio_to) )
 			{
 				if ( StringUtil.StrCmp(sWhereString, "") != 0 )
 				{
@@ -725,7 +725,7 @@ namespace GeneXus.Programs
 			}
 			// Debit bounds take slots 39 and 40. They follow the IN-list block, which has no slot
 			// of its own.
-			if ( ! (Convert.ToDecimal(0)==AV145Comisionesds_34_tfcuentacorrientedebe) )
+			if ( ! (0==AV145Comisionesds_34_tfcuentacorrientedebe) )
 			{
 				if ( StringUtil.StrCmp(sWhereString, "") != 0 )
 				{
@@ -740,7 +740,7 @@ namespace GeneXus.Programs
 			{
 				unusedParameters[39] = 1;
 			}
-			if ( ! (Convert.ToDecimal(0)==AV146Comisionesds_35_tfcuentacorrientedebe_to) )
+			if ( ! (0==AV146Comisionesds_35_tfcuentacorrientedebe_to) )
 			{
 				if ( StringUtil.StrCmp(sWhereString, "") != 0 )
 				{
@@ -756,7 +756,7 @@ namespace GeneXus.Programs
 				unusedParameters[40] = 1;
 			}
 			// Credit bounds follow the same rules and use slots 41 and 42.
-			if ( ! (Convert.ToDecimal(0)==AV147Comisionesds_36_tfcuentacorrientehaber) )
+			if ( ! (0==AV147Comisionesds_36_tfcuentacorrientehaber) )
 			{
 				if ( StringUtil.StrCmp(sWhereString, "") != 0 )
 				{
@@ -771,7 +771,7 @@ namespace GeneXus.Programs
 			{
 				unusedParameters[41] = 1;
 			}
-			if ( ! (Convert.ToDecimal(0)==AV148Comisionesds_37_tfcuentacorrientehaber_to) )
+			if ( ! (0==AV148Comisionesds_37_tfcuentacorrientehaber_to) )
 			{
 				if ( StringUtil.StrCmp(sWhereString, "") != 0 )
 				{
@@ -788,7 +788,7 @@ namespace GeneXus.Programs
 			}
 			// Balance bounds use slots 43 and 44. Because zero means unset, a balance range cannot
 			// target exactly zero from either side.
-			if ( ! (Convert.ToDecimal(0)==AV149Comisionesds_38_tfcuentacorrientesaldo) )
+			if ( ! (0==AV149Comisionesds_38_tfcuentacorrientesaldo) )
 			{
 				if ( StringUtil.StrCmp(sWhereString, "") != 0 )
 				{
@@ -803,7 +803,7 @@ namespace GeneXus.Programs
 			{
 				unusedParameters[43] = 1;
 			}
-			if ( ! (Convert.ToDecimal(0)==AV150Comisionesds_39_tfcuentacorrientesaldo_to) )
+			if ( ! (0==AV150Comisionesds_39_tfcuentacorrientesaldo_to) )
 			{
 				if ( StringUtil.StrCmp(sWhereString, "") != 0 )
 				{
