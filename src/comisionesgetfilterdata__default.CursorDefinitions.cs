@@ -1,9 +1,7 @@
 using GeneXus;
 using System;
-using GeneXus.Common;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Data;
 using GeneXus.Data.NTier.ADO;

@@ -3,7 +3,6 @@
 namespace GeneXus.Programs {
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
-   using GAMSecurityLevel = GeneXus.Application.GAMSecurityLevel;
    public partial class comisionesgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
     {
       /// <summary>

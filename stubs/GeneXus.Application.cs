@@ -25,11 +25,4 @@ namespace GeneXus.Application
 
       public String Database { get; }
    }
-
-   /// <summary>
-   /// Named by the using alias in comisionesgetfilterdata__default.cs; nothing reads a value of it.
-   /// </summary>
-   public enum GAMSecurityLevel
-   {
-   }
 }

@@ -40,12 +40,3 @@ namespace GeneXus.Data
       }
    }
 }
-
-// Named only by usings in comisionesgetfilterdata__default.CursorDefinitions.cs.
-namespace GeneXus.Common
-{
-}
-
-namespace GeneXus.Procedure
-{
-}
