@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Programs;
 using GeneXus.Data;
 using GeneXus.Utils;
 using System;

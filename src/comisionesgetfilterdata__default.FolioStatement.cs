@@ -4,7 +4,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class comisionesgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, IDataStoreHelper
    {
